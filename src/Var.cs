@@ -681,14 +681,10 @@ public class Var
 		
 		// No clamping is done, so a stat above 10 gives more than MAX_STRENGTH, and a stat of -4
 		// gives 0.
-		float testA = (forceUnit + CUE_STRENGTH_UNIT_BASE) / CUE_STRENTH_UNIT_MAX;
-
-		float testB = MAX_STRENGTH * testA;
+		float statShare = (forceUnit + CUE_STRENGTH_UNIT_BASE) / CUE_STRENTH_UNIT_MAX;
 		
     // With strengthUnit at 0.5 and a stat of 10, the shot strength is 6000.
-    float testC = testB * strengthUnit;
-		
-		return testC;
+		return MAX_STRENGTH * statShare * strengthUnit;
 	}
 
 	/// <summary>
@@ -697,12 +693,10 @@ public class Var
 	/// </summary>
 	public static float GetCueSpin(float spinUnit, float sp)
 	{
-		float testA = (spinUnit + CUE_SPIN_UNIT_BASE) / CUE_SPIN_UNIT_MAX;
-		
-		float testB = MAX_SPIN * testA;
+		float statShare = (spinUnit + CUE_SPIN_UNIT_BASE) / CUE_SPIN_UNIT_MAX;
 		
 		// A negative sp flips the sign, so the direction of the spin input carries through.
-		return sp * testB;
+		return sp * (MAX_SPIN * statShare);
 	}
 
 	/// <summary>
@@ -712,11 +706,9 @@ public class Var
 	/// </summary>
 	public static float GetCueAimLength(float aimUnit)
 	{		
-		float testA = (aimUnit + CUE_AIM_UNIT_BASE) / CUE_AIM_UNIT_MAX;
-		
-		float testB = MAX_AIM_LENGTH * testA;
+		float statShare = (aimUnit + CUE_AIM_UNIT_BASE) / CUE_AIM_UNIT_MAX;
 
-		return testB;
+		return MAX_AIM_LENGTH * statShare;
 	}
 	
 	/// <summary>
