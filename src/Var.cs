@@ -294,10 +294,9 @@ public class Var
 		public const int VERSION_STATE_COMPATITABLE = 2;	// 版本不兼容
 	
 		/// <summary>
-		/// It is initialized from VERSION_STATE_VALID, which has the same value 0 as
-		/// TOKEN_STATE_VALID.
+		/// The token state starts at TOKEN_STATE_VALID, 0.
 		/// </summary>
-		public static int token_state = VERSION_STATE_VALID;
+		public static int token_state = TOKEN_STATE_VALID;
 		public static int version_state = VERSION_STATE_INVALID;
 	
 		/// <summary>
