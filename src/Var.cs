@@ -470,9 +470,9 @@ public class Var
 		public const int DAILY_EVENT_ID = 10000;
 	
 		/// <summary>
-		/// The current festival id is 4, the same value as ACTIVITY_ID_FESTIVIAL_DOODLEDAY_0.
+		/// The current festival is ACTIVITY_ID_FESTIVIAL_DOODLEDAY_0, id 4.
 		/// </summary>
-		public const int CUR_FESTIVAL_ACTIVITY_ID = 4;
+		public const int CUR_FESTIVAL_ACTIVITY_ID = ACTIVITY_ID_FESTIVIAL_DOODLEDAY_0;
 
 		// activity id: 4***********
 		public const int ACTIVITY_ID_FESTIVIAL_HALLOWEEN_0 = 0;
